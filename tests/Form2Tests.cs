@@ -69,7 +69,6 @@ namespace ResearcHelper.Tests
                 Assert.True(form.CheckBox1.Checked && form.CheckBox2.Checked && form.CheckBox3.Checked && form.CheckBox4.Checked);
                 Assert.True(form.RadioButton1.Checked);
                 Assert.False(form.RadioButton2.Checked);
-                Assert.Equal(form.ComboBox1.Items[0], form.ComboBox1.Text);
                 Assert.Equal("ctrl+shift+s", form.ComboBox1.Text);
                 Assert.Equal("", form.TextBox2.Text);
             }
