@@ -27,7 +27,7 @@ namespace ResearcHelper.Tests
         {
             if (Directory.Exists(SettingsFolder))
                 Directory.Delete(SettingsFolder, true);
-            MySettingsProperty.Settings.Reload();
+            Settings.Reload();
         }
 
         static MySettings Settings => MySettingsProperty.Settings;
