@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
@@ -67,8 +66,6 @@ namespace ResearcHelper
             // Subscribed before InitializeComponent, so the handler is attached even if control
             // setup throws.
             base.FormClosed += Form2_FormClosed;
-            lock (__ENCList)
-                __ENCList.Add(new WeakReference(this));
             this.InitializeComponent();
         }
 
@@ -280,8 +277,6 @@ namespace ResearcHelper
             ResumeLayout(false);
             PerformLayout();
         }
-
-        private static List<WeakReference> __ENCList = new List<WeakReference>();
 
         internal virtual CheckBox CheckBox1 { [MethodImpl(MethodImplOptions.Synchronized)] get; [MethodImpl(MethodImplOptions.Synchronized)] set; }
 
