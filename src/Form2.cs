@@ -294,10 +294,9 @@ namespace ResearcHelper
             {
                 // The setter moves the Click handler to the new button, so replacing the control
                 // never leaves the handler on the old one or attaches it twice.
-                EventHandler obj = Button2_Click;
-                if (! (_Button2 == null)) _Button2.Click -= obj;
+                if (_Button2 != null) _Button2.Click -= Button2_Click;
                 _Button2 = value;
-                if (! (_Button2 == null)) _Button2.Click += obj;
+                if (_Button2 != null) _Button2.Click += Button2_Click;
             }
         }
 
@@ -315,10 +314,9 @@ namespace ResearcHelper
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Button1_Click;
-                if (! (_Button1 == null)) _Button1.Click -= obj;
+                if (_Button1 != null) _Button1.Click -= Button1_Click;
                 _Button1 = value;
-                if (! (_Button1 == null)) _Button1.Click += obj;
+                if (_Button1 != null) _Button1.Click += Button1_Click;
             }
         }
 
@@ -346,10 +344,9 @@ namespace ResearcHelper
             set
             {
                 // Same rewiring as the buttons, here for FileOk on the file dialog.
-                System.ComponentModel.CancelEventHandler obj = OpenSites_FileOk;
-                if (! (_OpenSites == null)) _OpenSites.FileOk -= obj;
+                if (_OpenSites != null) _OpenSites.FileOk -= OpenSites_FileOk;
                 _OpenSites = value;
-                if (! (_OpenSites == null)) _OpenSites.FileOk += obj;
+                if (_OpenSites != null) _OpenSites.FileOk += OpenSites_FileOk;
             }
         }
 
@@ -370,10 +367,9 @@ namespace ResearcHelper
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obj = Button3_Click;
-                if (! (_Button3 == null)) _Button3.Click -= obj;
+                if (_Button3 != null) _Button3.Click -= Button3_Click;
                 _Button3 = value;
-                if (! (_Button3 == null)) _Button3.Click += obj;
+                if (_Button3 != null) _Button3.Click += Button3_Click;
             }
         }
 
