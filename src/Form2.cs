@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace ResearcHelper
@@ -66,7 +65,7 @@ namespace ResearcHelper
             // Subscribed before InitializeComponent, so the handler is attached even if control
             // setup throws.
             base.FormClosed += Form2_FormClosed;
-            this.InitializeComponent();
+            InitializeComponent();
         }
 
         [DebuggerNonUserCode()]
